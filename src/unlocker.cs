@@ -11,7 +11,7 @@ public class Level3_Unlocker : MonoBehaviour
 	
 	public virtual void OnTriggerEnter(Collider finish)
 	{
-		if (((GameObject) ((Component)finish).gameObject).name == "Player") PlayerPrefs.SetInt("SavedLevel3" , 3);
+		if (finish.gameObject.name == "Player") PlayerPrefs.SetInt("SavedLevel3" , 3);
 	}
 	
 	public virtual void Main()
@@ -29,7 +29,7 @@ public class Level4_Unlocker : MonoBehaviour
 	
 	public virtual void OnTriggerEnter(Collider finish)
 	{
-		if (((GameObject) ((Component)finish).gameObject).name == "Player") PlayerPrefs.SetInt("SavedLevel4" , 4);
+		if (finish.gameObject.name == "Player") PlayerPrefs.SetInt("SavedLevel4" , 4);
 	}
 	
 	public virtual void Main()
@@ -47,7 +47,7 @@ public class Level5_Unlocker : MonoBehaviour
 	
 	public virtual void OnTriggerEnter(Collider finish)
 	{
-		if (((GameObject) ((Component)finish).gameObject).name == "Player") PlayerPrefs.SetInt("SavedLevel5" , 5);
+		if (finish.gameObject.name == "Player") PlayerPrefs.SetInt("SavedLevel5" , 5);
 	}
 	
 	public virtual void Main()
@@ -65,7 +65,7 @@ public class Level6_Unlocker : MonoBehaviour
 	
 	public virtual void OnTriggerEnter(Collider finish)
 	{
-		if (((GameObject) ((Component)finish).gameObject).name == "Player") PlayerPrefs.SetInt("SavedLevel6" , 6);
+		if (finish.gameObject.name == "Player") PlayerPrefs.SetInt("SavedLevel6" , 6);
 	}
 	
 	public virtual void Main()
@@ -83,7 +83,7 @@ public class Level7_Unlocker : MonoBehaviour
 	
 	public virtual void OnTriggerEnter(Collider finish)
 	{
-		if (((GameObject) ((Component)finish).gameObject).name == "Player") PlayerPrefs.SetInt("SavedLevel7" , 7);
+		if (finish.gameObject.name == "Player") PlayerPrefs.SetInt("SavedLevel7" , 7);
 	}
 	
 	public virtual void Main()
@@ -101,7 +101,7 @@ public class Level8_Unlocker : MonoBehaviour
 	
 	public virtual void OnTriggerEnter(Collider finish)
 	{
-		if (((GameObject) ((Component)finish).gameObject).name == "Player") PlayerPrefs.SetInt("SavedLevel8" , 8);
+		if (finish.gameObject.name == "Player") PlayerPrefs.SetInt("SavedLevel8" , 8);
 	}
 	
 	public virtual void Main()
@@ -119,7 +119,7 @@ public class Level9_Unlocker : MonoBehaviour
 	
 	public virtual void OnTriggerEnter(Collider finish)
 	{
-		if (((GameObject) ((Component)finish).gameObject).name == "Player") PlayerPrefs.SetInt("SavedLevel9" , 9);
+		if (finish.gameObject.name == "Player") PlayerPrefs.SetInt("SavedLevel9" , 9);
 	}
 	
 	public virtual void Main()
