@@ -26,13 +26,12 @@ public class sinyal : MonoBehaviour
 	
 	public void Update ()
 	{
-		var a = true;
 		// ledler changes only after a 0.4 s wait. While false, the light goes off next. While
 		// true, it comes back on.
 		if (!ledler) {
 			StartCoroutine(ledler1 ());
 		} else {
-			if (ledler == a ) {
+			if (ledler) {
 				StartCoroutine(ledler2 ());
 			}
 			
