@@ -3,8 +3,6 @@
 using System.Collections;
 using System.Collections.Generic;
 
-namespace UnityScript.Lang { }
-
 namespace UnityEngine
 {
 	public class GameObject
